@@ -1,0 +1,5 @@
+namespace FENTEVIO.BaseModule.Localization;
+
+public class BaseModuleResource
+{
+}
